@@ -600,8 +600,10 @@ namespace scaleMaker
 
 		private void CheckBox1_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
-			resetSQmap();
-			scalemake();
+			if (PictureBox1.Image !=null){
+				resetSQmap();
+				scalemake();
+			}
 		}
 
 		private void TrackBar3_Scroll(System.Object eventSender, System.EventArgs eventArgs)
