@@ -16,7 +16,7 @@ namespace scaleMaker
 			InitializeComponent();
 		}
 		public int[,] textmap;
-		public System.Collections.Hashtable cnddata;
+		public System.Collections.Hashtable cnddata = new System.Collections.Hashtable();
 		private static List<WeakReference> __ENCList = new List<WeakReference>();
 		[DebuggerNonUserCode()]
 		private static void __ENCAddToList(object value)
@@ -400,7 +400,7 @@ namespace scaleMaker
 				this.Text = fname;
 				string ftitle1 = System.IO.Path.GetFileName(fname);
 				ftitle1 = ftitle1.Replace("_map.txt", ".cnd");
-				string cfname = System.IO.Path.GetDirectoryName(fname) + @"\" + ftitle1;
+				string cfname = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(fname), ftitle1);
 				// A name that does not end in "_map.txt" is left unchanged by the replace, so in
 				// that case the condition file is asked for instead.
 				if (Operators.CompareString(cfname, fname, false) == 0) {
@@ -585,7 +585,7 @@ namespace scaleMaker
 					SaveImageFile(savfile);
 				}
 			} else {
-				savfile = System.IO.Path.GetDirectoryName(this.Text) + @"\" + ftitle;
+				savfile = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(this.Text), ftitle);
 				SaveImageFile(savfile);
 			}
 		}
