@@ -301,9 +301,11 @@ namespace scaleMaker
 			switch (ComboBox1.SelectedItem) {
 				case "10μm":
 					// fs2 is the bar length in pixels: the bar length in micrometres divided by
-					// the pixel size. With pu=0.2, a 100μm bar is 500 pixels. Items with no case
-					// here leave fs2 at 0.
+					// the pixel size. With pu=0.2, a 100μm bar is 500 pixels.
 					fs2 = (float)(10 / pu);
+					break;
+				case "20μm":
+					fs2 = (float)(20 / pu);
 					break;
 				case "50μm":
 					fs2 = (float)(50 / pu);
@@ -311,11 +313,17 @@ namespace scaleMaker
 				case "100μm":
 					fs2 = (float)(100 / pu);
 					break;
+				case "200μm":
+					fs2 = (float)(200 / pu);
+					break;
 				case "500μm":
 					fs2 = (float)(500 / pu);
 					break;
 				case "  1mm":
 					fs2 = (float)(1000 / pu);
+					break;
+				case "  2mm":
+					fs2 = (float)(2000 / pu);
 					break;
 				case "  5mm":
 					fs2 = (float)(5000 / pu);
@@ -666,8 +674,8 @@ namespace scaleMaker
 
 		private void ComboBox5_SelectedIndexChanged(System.Object sender, System.EventArgs e)
 		{
-			// Choosing white text switches the backing box to white.
-			if (Operators.ConditionalCompareObjectEqual(ComboBox5.SelectedItem, "White", false))
+			// Choosing black text switches the backing box to white, so the label stays visible.
+			if (Operators.ConditionalCompareObjectEqual(ComboBox5.SelectedItem, "Black", false))
 					RadioButton4.Checked = true;
 		}
 	}
