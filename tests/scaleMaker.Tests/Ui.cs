@@ -45,15 +45,20 @@ static class Ui
 
 	// Runs act, answering each dialog it opens in turn: a file dialog gets the next path (none
 	// left cancels it), a message box is closed. Returns what each dialog showed: the file
-	// dialog's title and file type, or the message.
+	// dialog's title and file type, or the message. A dialog is answered once it has been up
+	// for a whole tick: Mono's modal loop misses one closed while it is still coming up.
 	public static List<string> Answer(Action act, params string[] paths)
 	{
 		var shown = new List<string>();
 		var timer = new Timer { Interval = 50 };
+		Form up = null;
 		timer.Tick += (s, e) => {
 			var d = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
-			if (d == null)
+			if (d == null || d != up) {
+				up = d;
 				return;
+			}
+			up = null;
 			var controls = d.Controls.Cast<Control>().ToList();
 			var text = d.GetType().GetField("msgbox_text", All);
 			if (text != null) {
