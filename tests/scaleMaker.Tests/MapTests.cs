@@ -8,23 +8,17 @@ using Xunit;
 
 public class MapTests
 {
-	// 3 columns and 2 rows of counts 1..6, read with "Img only" so the pixels are the map's.
-	static Form1 SmallMap(string name)
+	// A map read with "Img only", so the pixels are the map's.
+	static Form1 ImageOnly(string name, int w, int h, Func<int, int, int> count)
 	{
 		var f = Ui.Start();
 		Ui.Get<CheckBox>(f, "CheckBox5").Checked = true;
-		Ui.Load(f, Ui.Map(name, 3, 2, (x, y) => 1 + x + 3 * y, Ui.Cnd("Fe", 3, 2)));
+		Ui.Load(f, Ui.Map(name, w, h, count, Ui.Cnd("Fe", w, h)));
 		return f;
 	}
 
 	// One row of counts 2x for x = 0..200 (maximum 400): after the turn, pixel row x shows count 2x.
-	static Form1 Ramp(string name)
-	{
-		var f = Ui.Start();
-		Ui.Get<CheckBox>(f, "CheckBox5").Checked = true;
-		Ui.Load(f, Ui.Map(name, 201, 1, (x, y) => 2 * x, Ui.Cnd("Fe", 201, 1)));
-		return f;
-	}
+	static Form1 Ramp(string name) => ImageOnly(name, 201, 1, (x, y) => 2 * x);
 
 	[Fact]
 	public void Read_map_with_cnd_shows_it_grey_turned_clockwise_with_the_scale_bar()
@@ -156,7 +150,7 @@ public class MapTests
 	[Fact]
 	public void Rotation_buttons_turn_the_map_a_quarter_each_way()
 	{
-		using (var f = SmallMap("turn_map.txt")) {
+		using (var f = ImageOnly("turn_map.txt", 3, 2, (x, y) => 1 + x + 3 * y)) {
 			Assert.Equal("41/52/63/", Rows(f));
 			Ui.Click(f, "Button6");
 			Assert.Equal("123/456/", Rows(f));
