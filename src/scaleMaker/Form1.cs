@@ -118,21 +118,22 @@ namespace scaleMaker
 			{
 				do {
 					// Each line is one image row of tab-separated counts. Only the first txtsize.X
-					// columns are read, and rows are stored by column index first.
+					// columns and txtsize.Y rows are read, what the file lacks stays 0, and rows are
+					// stored by column index first.
 					var d = reader.ReadLine().Split('\t');
-					for (int a = 0; a <= txtsize.X - 1; a++)
+					for (int a = 0; a <= Math.Min(txtsize.X, d.Length) - 1; a++)
 						textmap[a, i] = Conversions.ToInteger(d[a]);
 					i += 1;
-				} while (!(reader.Peek() == -1));
+				} while (!(reader.Peek() == -1) && i < txtsize.Y);
 			}
 		}
 		private void setSQmap()
 		{
-			int Imax = default(int);
+			int Imax = 1;
 			PictureBox2.Size = (Size)txtsize;
 			int TI;
 			Color TC;
-			// The maximum starts at 0, so an all-zero map makes every pixel divide by zero.
+			// The maximum starts at 1, so an all-zero map is drawn black, not divided by zero.
 			foreach (var TI1 in textmap)
 				Imax = Math.Max(TI1, Imax);
 			currentIntMax = Imax;
@@ -396,6 +397,8 @@ namespace scaleMaker
 				g.FillRectangle(drawBrush, txtsize.X - 5 - fs2 - TrackBar4.Value, txtsize.Y - 15 - TrackBar5.Value, fs2, 10);
 
 			}
+			g.Dispose();
+			drawFont.Dispose();
 			PictureBox2.Refresh();
 			PictureBox1.Image = PictureBox2.Image;
 		}
@@ -458,6 +461,8 @@ namespace scaleMaker
 				getrng = TextBox1.Text + " " + TextBox2.Text;
 				for (j = 1; j <= num1; j++) {
 					fname[j - 1] = Conversions.ToString(FileOpen(ftype));
+					if (fname[j - 1] == "")
+						return;
 					getSQarray(fname[j - 1], getrng);
 
 					for (k = 0; k <= hei - 1; k++) {
@@ -470,7 +475,7 @@ namespace scaleMaker
 				if (SaveFileDialog1.ShowDialog() == DialogResult.OK) {
 					savfile = SaveFileDialog1.FileName;
 				} else {
-					savfile = " ";
+					return;
 				}
 
 				using (combinedtext = new System.IO.StreamWriter(savfile)) {
@@ -511,6 +516,8 @@ namespace scaleMaker
 				getrng = TextBox1.Text + " " + TextBox2.Text;
 				for (j = 1; j <= num1; j++) {
 					fname[j - 1] = Conversions.ToString(FileOpen(ftype));
+					if (fname[j - 1] == "")
+						return;
 					getSQarray(fname[j - 1], getrng);
 
 					for (k = 0; k <= hei - 1; k++) {
@@ -523,7 +530,7 @@ namespace scaleMaker
 				if (SaveFileDialog1.ShowDialog() == DialogResult.OK) {
 					savfile = SaveFileDialog1.FileName;
 				} else {
-					savfile = " ";
+					return;
 				}
 
 				using (combinedtext = new System.IO.StreamWriter(savfile)) {
@@ -543,6 +550,8 @@ namespace scaleMaker
 
 		private void Button4_Click(System.Object sender, System.EventArgs e)
 		{
+			if (PictureBox1.Image == null)
+				return;
 			resetSQmap();
 			scalemake();
 		}
@@ -601,6 +610,8 @@ namespace scaleMaker
 		private void SaveImageFile(string fname)
 		{
 			// The image is redrawn before saving, so the file reflects the current controls.
+			if (PictureBox1.Image == null)
+				return;
 			resetSQmap();
 			scalemake();
 			PictureBox1.Image.Save(fname, System.Drawing.Imaging.ImageFormat.Png);
@@ -630,6 +641,8 @@ namespace scaleMaker
 
 		private void Button6_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
+			if (PictureBox1.Image == null)
+				return;
 			Point sw = txtsize;
 			int[,] tmap = new int[sw.X + 1, sw.Y + 1];
 			tmap = textmap;
@@ -651,6 +664,8 @@ namespace scaleMaker
 		}
 		private void Button8_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
+			if (PictureBox1.Image == null)
+				return;
 			cwrotation();
 		}
 		private void cwrotation()

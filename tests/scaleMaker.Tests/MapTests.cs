@@ -38,6 +38,24 @@ public class MapTests
 			Assert.Equal("test comment", Ui.Get<Label>(f, "Label14").Text);
 			Assert.True(Ui.Get<Label>(f, "Label14").Visible);
 			Assert.Equal("CL", f.cnddata["$XM_ELEMENT"]);
+			// A map of zeros only reads as black.
+			Ui.Get<CheckBox>(f, "CheckBox5").Checked = true;
+			Ui.Load(f, Ui.Map("zero_map.txt", 3, 2, (x, y) => 0, Ui.Cnd("Fe", 3, 2)));
+			Assert.Equal("0,0,0", Ui.Rgb(f, 1, 2));
+		}
+	}
+
+	[Fact]
+	public void Controls_before_a_map_is_read_draw_nothing()
+	{
+		using (var f = Ui.Start()) {
+			Ui.Get<CheckBox>(f, "CheckBox1").Checked = false;
+			foreach (var button in new[] { "Button4", "Button6", "Button8" })
+				Ui.Click(f, button);
+			string png = Path.Combine(Ui.Dir, "nothing.png");
+			Assert.Equal(new[] { "Save As:MAP IMAGE FILE(*.png)" }, Ui.Answer(() => Ui.Click(f, "Button5"), png));
+			Assert.False(File.Exists(png));
+			Assert.Null(Ui.Image(f));
 		}
 	}
 
@@ -79,6 +97,16 @@ public class MapTests
 			Ui.Load(f, Ui.Map("joined_map.txt", 8, 15, (x, y) => x + y, Ui.Cnd("Fe", 4, 5)));
 			Assert.Equal(new Size(15, 8), Ui.Image(f).Size);
 			Assert.Equal(21, f.textmap[0, 7]);
+			// A single tile opens padded to the tile counts, and a joined map read with counts of
+			// one shows its first tile.
+			Ui.Load(f, Ui.Map("tile_map.txt", 4, 5, (x, y) => x + y, Ui.Cnd("Fe", 4, 5)));
+			Assert.Equal(new Size(15, 8), Ui.Image(f).Size);
+			Assert.Equal(0, f.textmap[0, 7]);
+			Ui.Get<ComboBox>(f, "ComboBox4").Text = "1";
+			Ui.Get<ComboBox>(f, "ComboBox3").Text = "1";
+			Ui.Load(f, Ui.Map("joined_map.txt", 8, 15, (x, y) => x + y, Ui.Cnd("Fe", 4, 5)));
+			Assert.Equal(new Size(5, 4), Ui.Image(f).Size);
+			Assert.Equal(7, f.textmap[0, 3]);
 		}
 	}
 

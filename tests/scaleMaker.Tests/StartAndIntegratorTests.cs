@@ -24,9 +24,12 @@ public class StartAndIntegratorTests
 		Assert.Equal("True|MAP SCALE MAKER|100μm|White|True|True|200|0", seen);
 	}
 
-	static string Integrate(string button)
+	// Joins two 3x2 tiles, with the Integrated Map boxes at tiles.
+	static string Integrate(string button, string tiles = "1")
 	{
 		using (var f = Ui.Start()) {
+			Ui.Get<ComboBox>(f, "ComboBox4").Text = tiles;
+			Ui.Get<ComboBox>(f, "ComboBox3").Text = tiles;
 			Ui.Get<TextBox>(f, "TextBox1").Text = "3";
 			Ui.Get<TextBox>(f, "TextBox2").Text = "2";
 			Ui.Get<ComboBox>(f, "ComboBox2").Text = "2";
@@ -42,7 +45,7 @@ public class StartAndIntegratorTests
 	[Fact]
 	public void Y_direction_joins_the_tiles_side_by_side()
 	{
-		Assert.Equal("1\t2\t3\t7\t8\t9\n4\t5\t6\t10\t11\t12\n", Integrate("Button2").Replace("\r", ""));
+		Assert.Equal("1\t2\t3\t7\t8\t9\n4\t5\t6\t10\t11\t12\n", Integrate("Button2", "2").Replace("\r", ""));
 	}
 
 	[Fact]
@@ -52,11 +55,20 @@ public class StartAndIntegratorTests
 	}
 
 	[Fact]
-	public void Integrator_without_a_count_asks_for_it_and_reads_nothing()
+	public void Integrator_without_a_count_or_with_a_dialog_cancelled_writes_nothing()
 	{
 		using (var f = Ui.Start()) {
 			foreach (var button in new[] { "Button2", "Button3" })
 				Assert.Equal(new[] { "マップファイルの個数を指定してください！" }, Ui.Answer(() => Ui.Click(f, button), "never.txt"));
+			Ui.Get<TextBox>(f, "TextBox1").Text = "3";
+			Ui.Get<TextBox>(f, "TextBox2").Text = "2";
+			Ui.Get<ComboBox>(f, "ComboBox2").Text = "2";
+			string tile = Ui.Map("cancel.txt", 3, 2, (x, y) => x + y);
+			string open = "Open:TEXT MAP FILE(*.txt)";
+			foreach (var button in new[] { "Button2", "Button3" }) {
+				Assert.Equal(new[] { open }, Ui.Answer(() => Ui.Click(f, button)));
+				Assert.Equal(new[] { open, open, "Save As:TEXT MAP FILE(*.txt)" }, Ui.Answer(() => Ui.Click(f, button), tile, tile));
+			}
 		}
 	}
 }
