@@ -609,9 +609,9 @@ namespace scaleMaker
 
 		private void SaveImageFile(string fname)
 		{
-			// The image is redrawn before saving, so the file reflects the current controls.
 			if (PictureBox1.Image == null)
 				return;
+			// The image is redrawn before saving, so the file reflects the current controls.
 			resetSQmap();
 			scalemake();
 			PictureBox1.Image.Save(fname, System.Drawing.Imaging.ImageFormat.Png);

@@ -94,7 +94,8 @@ public class MapTests
 		using (var f = Ui.Start()) {
 			Ui.Get<ComboBox>(f, "ComboBox4").Text = "2";
 			Ui.Get<ComboBox>(f, "ComboBox3").Text = "3";
-			Ui.Load(f, Ui.Map("joined_map.txt", 8, 15, (x, y) => x + y, Ui.Cnd("Fe", 4, 5)));
+			string joined = Ui.Map("joined_map.txt", 8, 15, (x, y) => x + y, Ui.Cnd("Fe", 4, 5));
+			Ui.Load(f, joined);
 			Assert.Equal(new Size(15, 8), Ui.Image(f).Size);
 			Assert.Equal(21, f.textmap[0, 7]);
 			// A single tile opens padded to the tile counts, and a joined map read with counts of
@@ -104,7 +105,7 @@ public class MapTests
 			Assert.Equal(0, f.textmap[0, 7]);
 			Ui.Get<ComboBox>(f, "ComboBox4").Text = "1";
 			Ui.Get<ComboBox>(f, "ComboBox3").Text = "1";
-			Ui.Load(f, Ui.Map("joined_map.txt", 8, 15, (x, y) => x + y, Ui.Cnd("Fe", 4, 5)));
+			Ui.Load(f, joined);
 			Assert.Equal(new Size(5, 4), Ui.Image(f).Size);
 			Assert.Equal(7, f.textmap[0, 3]);
 		}
