@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using scaleMaker.My;
 using System.Windows.Forms;
@@ -17,33 +15,6 @@ namespace scaleMaker
 		}
 		public int[,] textmap;
 		public System.Collections.Hashtable cnddata = new System.Collections.Hashtable();
-		private static List<WeakReference> __ENCList = new List<WeakReference>();
-		[DebuggerNonUserCode()]
-		private static void __ENCAddToList(object value)
-		{
-			List<WeakReference> obj = __ENCList;
-
-			lock (obj) {
-				if (__ENCList.Count == __ENCList.Capacity) {
-					int i = 0;
-					int num = checked(__ENCList.Count - 1);
-					int index = 0;
-
-					for (i = 0; i <= num; i++) {
-						var wr = __ENCList[i];
-						if (wr.IsAlive) {
-							if (i != index) {
-								__ENCList[index] = __ENCList[i];
-							}
-							index = checked(index + 1);
-						}
-					}
-					__ENCList.RemoveRange(index, checked(__ENCList.Count - index));
-					__ENCList.Capacity = __ENCList.Count;
-				}
-				__ENCList.Add(new WeakReference(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
-			}
-		}
 
 		[System.STAThreadAttribute()]
 		public static void Main()
