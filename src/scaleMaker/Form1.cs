@@ -145,7 +145,7 @@ namespace scaleMaker
 					} else if (siki > 1) {
 						siki = 1;
 					}
-					var TI = Convert.ToInt32(Math.Round((float)(siki * 255)));
+					var TI = Convert.ToInt32(Math.Round(siki * 255));
 					Color TC;
 					if (CheckBox2.Checked) {
 						// Splits the 0..255 grey level into four bands of 64 (0-63, 64-127,
@@ -166,7 +166,7 @@ namespace scaleMaker
 										// Band 0 ramps green up from 0 on a fixed blue; siki=0.2
 										// gives g=204. The cap guards the top of the band, where
 										// rounding can push the product past 255.
-										g = Convert.ToInt32(Math.Round((float)(siki * 4 * 255)));
+										g = Convert.ToInt32(Math.Round(siki * 4 * 255));
 										b = 255;
 										if (g > 255)
 											g = 255;
@@ -192,7 +192,7 @@ namespace scaleMaker
 										r = 255;
 										// Band 3 fades green toward 1; siki=0.9 gives g=102,
 										// leaving pure red at the top.
-										g = Convert.ToInt32(Math.Round((float)((1 - siki) * 4 * 255)));
+										g = Convert.ToInt32(Math.Round((1 - siki) * 4 * 255));
 										b = 0;
 										if (g > 255)
 											g = 255;
@@ -248,7 +248,6 @@ namespace scaleMaker
 		private void scalemake()
 		{
 			string csw;
-			Bitmap bmp = new Bitmap(txtsize.X, txtsize.Y);
 			int fs;
 			// Create Graphics instance.
 			Graphics g;
@@ -274,34 +273,34 @@ namespace scaleMaker
 				case "10μm":
 					// fs2 is the bar length in pixels: the bar length in micrometres divided by
 					// the pixel size. With pu=0.2, a 100μm bar is 500 pixels.
-					fs2 = (float)(10 / pu);
+					fs2 = 10 / pu;
 					break;
 				case "20μm":
-					fs2 = (float)(20 / pu);
+					fs2 = 20 / pu;
 					break;
 				case "50μm":
-					fs2 = (float)(50 / pu);
+					fs2 = 50 / pu;
 					break;
 				case "100μm":
-					fs2 = (float)(100 / pu);
+					fs2 = 100 / pu;
 					break;
 				case "200μm":
-					fs2 = (float)(200 / pu);
+					fs2 = 200 / pu;
 					break;
 				case "500μm":
-					fs2 = (float)(500 / pu);
+					fs2 = 500 / pu;
 					break;
 				case "  1mm":
-					fs2 = (float)(1000 / pu);
+					fs2 = 1000 / pu;
 					break;
 				case "  2mm":
-					fs2 = (float)(2000 / pu);
+					fs2 = 2000 / pu;
 					break;
 				case "  5mm":
-					fs2 = (float)(5000 / pu);
+					fs2 = 5000 / pu;
 					break;
 				case " 10mm":
-					fs2 = (float)(10000 / pu);
+					fs2 = 10000 / pu;
 					break;
 			}
 			fs2 = Convert.ToInt32(Math.Round(fs2));
@@ -320,7 +319,7 @@ namespace scaleMaker
 					break;
 			}
 			fs = TrackBar3.Value;
-			drawFont = new Font("Times New Roman", (float)fs, System.Drawing.FontStyle.Bold);
+			drawFont = new Font("Times New Roman", fs, System.Drawing.FontStyle.Bold);
 			int fet;
 			if (CheckBox1.Checked) {
 				csw = Conversions.ToString(cnddata["$XM_ELEMENT"] + "-");
@@ -615,8 +614,7 @@ namespace scaleMaker
 			if (PictureBox1.Image == null)
 				return;
 			Point sw = txtsize;
-			int[,] tmap = new int[sw.X + 1, sw.Y + 1];
-			tmap = textmap;
+			int[,] tmap = textmap;
 			textmap = new int[sw.Y + 1, sw.X + 1];
 			for (int y = 0; y <= (sw.Y - 1); y++) {
 				for (int x = 0; x <= (sw.X - 1); x++) {
@@ -642,8 +640,7 @@ namespace scaleMaker
 		private void cwrotation()
 		{
 			Point sw = txtsize;
-			int[,] tmap = new int[sw.X + 1, sw.Y + 1];
-			tmap = textmap;
+			int[,] tmap = textmap;
 			textmap = new int[sw.Y + 1, sw.X + 1];
 			for (int y = 0; y <= (sw.Y - 1); y++) {
 				for (int x = 0; x <= (sw.X - 1); x++) {
