@@ -205,7 +205,7 @@ namespace scaleMaker
 										// The trig ramp uses sin squared of a full turn over 0..1,
 										// so each channel rises and falls smoothly within its band
 										// instead of linearly.
-										g = Convert.ToInt32(Math.Round(Math.Pow(Math.Sin(siki * 2 * 3.141592653589793), 2) * 255));
+										g = Convert.ToInt32(Math.Round(Math.Pow(Math.Sin(siki * 2 * Math.PI), 2) * 255));
 										b = 255;
 										if (g > 255)
 											g = 255;
@@ -213,12 +213,12 @@ namespace scaleMaker
 									case 1:
 										r = 0;
 										g = 255;
-										b = Convert.ToInt32(Math.Round(Math.Pow(Math.Sin(siki * 2 * 3.141592653589793), 2) * 255));
+										b = Convert.ToInt32(Math.Round(Math.Pow(Math.Sin(siki * 2 * Math.PI), 2) * 255));
 										if (b > 255)
 											b = 255;
 										break;
 									case 2:
-										r = Convert.ToInt32(Math.Round(Math.Pow(Math.Sin(siki * 2 * 3.141592653589793), 2) * 255));
+										r = Convert.ToInt32(Math.Round(Math.Pow(Math.Sin(siki * 2 * Math.PI), 2) * 255));
 										g = 255;
 										b = 0;
 										if (r > 255)
@@ -226,7 +226,7 @@ namespace scaleMaker
 										break;
 									case 3:
 										r = 255;
-										g = Convert.ToInt32(Math.Round(Math.Pow(Math.Sin(siki * 2 * 3.141592653589793), 2) * 255));
+										g = Convert.ToInt32(Math.Round(Math.Pow(Math.Sin(siki * 2 * Math.PI), 2) * 255));
 										b = 0;
 										if (g > 255)
 											g = 255;
