@@ -151,7 +151,7 @@ namespace scaleMaker
 						// Splits the 0..255 grey level into four bands of 64 (0-63, 64-127,
 						// 128-191, 192-255), each driving one segment of the false-colour ramp.
 						// For example TI=100 gives band 1.
-						int bre = TI/64;
+						int band = TI/64;
 						// Exact 0 and 1 come from clamping, so they are drawn as black and white,
 						// outside the colour ramp.
 						if (siki == 1) {
@@ -160,7 +160,7 @@ namespace scaleMaker
 							TC = Color.Black;
 						} else {
 							if (RadioButton1.Checked) {
-								switch (bre) {
+								switch (band) {
 									case 0:
 										r = 0;
 										// Band 0 ramps green up from 0 on a fixed blue; siki=0.2
@@ -199,7 +199,7 @@ namespace scaleMaker
 										break;
 								}
 							} else if (RadioButton2.Checked) {
-								switch (bre) {
+								switch (band) {
 									case 0:
 										r = 0;
 										// The trig ramp uses sin squared of a full turn over 0..1,
@@ -247,63 +247,63 @@ namespace scaleMaker
 		}
 		private void scalemake()
 		{
-			string csw;
+			string labelPrefix;
 			int fs;
 			// Create Graphics instance.
 			Graphics g;
 			// Create font and brush.
-			float fs2 =default(float);
+			float barLength =default(float);
 			Font drawFont;
 			Brush drawBrush =default(Brush);
-			float pu = default(float);
+			float pixelSize = default(float);
 			if (Operators.ConditionalCompareObjectEqual(cnddata["$XM_SCAN_TYPE"], "S", false)) {
-				string bs = Conversions.ToString(cnddata["$XM_STEP_SIZE"]);
-				string[] se = bs.Split(' ');
-				pu = Conversions.ToSingle(se[0]);
+				string stepText = Conversions.ToString(cnddata["$XM_STEP_SIZE"]);
+				string[] steps = stepText.Split(' ');
+				pixelSize = Conversions.ToSingle(steps[0]);
 			} else if (Operators.ConditionalCompareObjectEqual(cnddata["$XM_SCAN_TYPE"], "B", false)) {
-				string ba = Conversions.ToString(cnddata["$XM_POINTS"]);
-				string[] bb=ba.Split(' ');
+				string pointsText = Conversions.ToString(cnddata["$XM_POINTS"]);
+				string[] points=pointsText.Split(' ');
 				// For a beam scan the pixel size comes from 100000 divided by magnification and
 				// then by the point count on one axis. MapRotation is -1 or 1, so the index is 0
 				// or 1 and the axis swaps after each rotation. With a magnification of 1000 and
-				// 500 points, pu is 0.2 per pixel.
-				pu = (float)(100000d / Conversions.ToInteger(cnddata["$CM_MAG"]) / Conversions.ToInteger(bb[Convert.ToInt32(Math.Round((MapRotation + 1) / 2d))]));
+				// 500 points, pixelSize is 0.2 per pixel.
+				pixelSize = (float)(100000d / Conversions.ToInteger(cnddata["$CM_MAG"]) / Conversions.ToInteger(points[Convert.ToInt32(Math.Round((MapRotation + 1) / 2d))]));
 			}
 			switch (ComboBox1.SelectedItem) {
 				case "10μm":
-					// fs2 is the bar length in pixels: the bar length in micrometres divided by
-					// the pixel size. With pu=0.2, a 100μm bar is 500 pixels.
-					fs2 = 10 / pu;
+					// barLength is in pixels: the bar length in micrometres divided by
+					// the pixel size. With pixelSize=0.2, a 100μm bar is 500 pixels.
+					barLength = 10 / pixelSize;
 					break;
 				case "20μm":
-					fs2 = 20 / pu;
+					barLength = 20 / pixelSize;
 					break;
 				case "50μm":
-					fs2 = 50 / pu;
+					barLength = 50 / pixelSize;
 					break;
 				case "100μm":
-					fs2 = 100 / pu;
+					barLength = 100 / pixelSize;
 					break;
 				case "200μm":
-					fs2 = 200 / pu;
+					barLength = 200 / pixelSize;
 					break;
 				case "500μm":
-					fs2 = 500 / pu;
+					barLength = 500 / pixelSize;
 					break;
 				case "  1mm":
-					fs2 = 1000 / pu;
+					barLength = 1000 / pixelSize;
 					break;
 				case "  2mm":
-					fs2 = 2000 / pu;
+					barLength = 2000 / pixelSize;
 					break;
 				case "  5mm":
-					fs2 = 5000 / pu;
+					barLength = 5000 / pixelSize;
 					break;
 				case " 10mm":
-					fs2 = 10000 / pu;
+					barLength = 10000 / pixelSize;
 					break;
 			}
-			fs2 = Convert.ToInt32(Math.Round(fs2));
+			barLength = Convert.ToInt32(Math.Round(barLength));
 			// Drawing goes onto PictureBox2's image, which setSQmap and resetSQmap share with
 			// PictureBox1, and is then shown again in PictureBox1.
 			g = AutoGraphics(PictureBox2);
@@ -320,51 +320,51 @@ namespace scaleMaker
 			}
 			fs = TrackBar3.Value;
 			drawFont = new Font("Times New Roman", fs, System.Drawing.FontStyle.Bold);
-			int fet;
+			int prefixWidth;
 			if (CheckBox1.Checked) {
-				csw = Conversions.ToString(cnddata["$XM_ELEMENT"] + "-");
-				fet = fs * 2;
+				labelPrefix = Conversions.ToString(cnddata["$XM_ELEMENT"] + "-");
+				prefixWidth = fs * 2;
 			} else {
-				csw ="";
-				fet = 0;
+				labelPrefix ="";
+				prefixWidth = 0;
 			}
 
 			if (!CheckBox5.Checked) {
-				int aer;
-				int ert;
+				int drawBox;
+				int boxTop;
 				if (RadioButton3.Checked | RadioButton4.Checked) {
-					aer = 1;
+					drawBox = 1;
 				} else {
-					aer = 0;
+					drawBox = 0;
 				}
-				if (aer != 0) {
+				if (drawBox != 0) {
 					if (CheckBox3.Checked) {
 						// The backing box's top edge follows the bar alone when "bar only" is
 						// checked, and otherwise also makes room for the text line above it.
-						ert = txtsize.Y - 15 - TrackBar5.Value - 4;
+						boxTop = txtsize.Y - 15 - TrackBar5.Value - 4;
 					} else {
-						ert = Convert.ToInt32(txtsize.Y - 10 - TrackBar5.Value - Math.Round((fs + 4) * 1.4));
+						boxTop = Convert.ToInt32(txtsize.Y - 10 - TrackBar5.Value - Math.Round((fs + 4) * 1.4));
 					}
-					int et;
+					int boxWidth;
 					// The box is as wide as whichever is larger: the bar plus a 10 pixel margin,
 					// or the label width estimated as five font sizes plus the element prefix.
-					if (fs2 + 10 > fs * 5 + fet) {
-						et = Convert.ToInt32(Math.Round(fs2 + 10f));
+					if (barLength + 10 > fs * 5 + prefixWidth) {
+						boxWidth = Convert.ToInt32(Math.Round(barLength + 10f));
 					} else {
-						et = fs * 5 + fet;
+						boxWidth = fs * 5 + prefixWidth;
 					}
 					if (RadioButton3.Checked) {
-						g.FillRectangle(Brushes.Black, txtsize.X - et - TrackBar4.Value, ert, et, Convert.ToInt32(Math.Round(fs * 1.4)) + 20);
+						g.FillRectangle(Brushes.Black, txtsize.X - boxWidth - TrackBar4.Value, boxTop, boxWidth, Convert.ToInt32(Math.Round(fs * 1.4)) + 20);
 					} else {
-						g.FillRectangle(Brushes.White, txtsize.X - et - TrackBar4.Value, ert, et, Convert.ToInt32(Math.Round(fs * 1.4)) + 20);
+						g.FillRectangle(Brushes.White, txtsize.X - boxWidth - TrackBar4.Value, boxTop, boxWidth, Convert.ToInt32(Math.Round(fs * 1.4)) + 20);
 					}
 				}
 				if (!CheckBox3.Checked){
-					g.DrawString(Conversions.ToString(csw + ComboBox1.SelectedItem), drawFont, drawBrush, txtsize.X - fs * 5 - fet - TrackBar4.Value, txtsize.Y - Convert.ToInt32(Math.Round(fs * 1.4)) - 20 - TrackBar5.Value);
+					g.DrawString(Conversions.ToString(labelPrefix + ComboBox1.SelectedItem), drawFont, drawBrush, txtsize.X - fs * 5 - prefixWidth - TrackBar4.Value, txtsize.Y - Convert.ToInt32(Math.Round(fs * 1.4)) - 20 - TrackBar5.Value);
 				}
 				// Both the bar and the label are placed from the lower right corner, inset by the
 				// position track bars.
-				g.FillRectangle(drawBrush, txtsize.X - 5 - fs2 - TrackBar4.Value, txtsize.Y - 15 - TrackBar5.Value, fs2, 10);
+				g.FillRectangle(drawBrush, txtsize.X - 5 - barLength - TrackBar4.Value, txtsize.Y - 15 - TrackBar5.Value, barLength, 10);
 
 			}
 			g.Dispose();
